@@ -17,7 +17,7 @@ namespace TALMERIA.StyleCop.Rules {
         
         private bool AnalyzeElement(CsElement element, CsElement parentElement, object context) {
             if (!element.Generated && element.ElementType == ElementType.Field && element.ActualAccess == AccessModifierType.Private) {
-                if (element.Declaration.Name.ToCharArray()[0] != '_') {
+                if (element.Declaration.Name[0] != '_') {
                     this.AddViolation(element, "FieldNamesMustBeginWithUnderscoreRule");
                 }
             }
